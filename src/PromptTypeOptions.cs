@@ -13,5 +13,5 @@ namespace Autodesk.AutoCAD.Underlay
 		InsertionPoint,
 		ScaleFactor,
 		RotationFactor
-	}    
+	}
 }
